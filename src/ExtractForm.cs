@@ -40,21 +40,26 @@ namespace RARFileExtractor
 			}
 			catch
 			{
-				var file = new System.IO.FileInfo(this.rarTextBox.Text);
-				listener.TotalBytes = file.Length;
+				if (System.IO.File.Exists(this.rarTextBox.Text))
+				{
+					var file = new System.IO.FileInfo(this.rarTextBox.Text);
+					listener.TotalBytes = file.Length;
+				}
 			}
 			try
 			{
 				RarArchive.WriteToDirectory(this.rarTextBox.Text, this.folderTextBox.Text, listener,
 					extractOption);
+				this.statusLabel.Text = "Done";
 			}
 			catch(Exception ex)
 			{
+				this.statusLabel.Text = "";
 				MessageBox.Show(ex.Message);
+				return;
 			}
 			finally
 			{
-				this.statusLabel.Text = "Done";
 				this.Cursor = Cursors.Default;
 			}
 
@@ -81,7 +86,7 @@ namespace RARFileExtractor
 			this.rarTextBox.Text = openFileDialog.FileName;
 			var folder = System.IO.Path.GetDirectoryName(openFileDialog.FileName) +
 			             @"\" + System.IO.Path.GetFileNameWithoutExtension(openFileDialog.FileName) + @"\";
-			folder = folder.Replace(@"\\", @"\");
+			folder = folder.Substring(0, 1) + folder.Substring(1).Replace(@"\\", @"\");
 			this.folderTextBox.Text = folder;
 			if (this.statusLabel.Text != "")
 			{

@@ -16,6 +16,7 @@ namespace RARFileExtractor.Tests
 
 		public ExtractFormTests()
 		{
+			Find<CheckBox>("showCheckBox").Checked = false;
 			form.Show();
 		}
 
@@ -38,7 +39,6 @@ namespace RARFileExtractor.Tests
 			Find<TextBox>("rarTextBox").Text = rar;
 			Find<TextBox>("folderTextBox").Text = folder;
 			Find<CheckBox>("overwriteCheckBox").Checked = overwrite;
-			Find<CheckBox>("showCheckBox").Checked = false;
 			messageBoxShown = false;
 			var timer = new Timer { Interval = 100 };
 			timer.Tick += (sender, e) =>
@@ -87,19 +87,23 @@ namespace RARFileExtractor.Tests
 
 			Assert.Equal(expected, File.ReadAllText(Path.Combine(folder, "a.txt")));
 			Assert.Equal(!overwrite, messageBoxShown);
+			Assert.Equal(overwrite ? "Done" : "", Find<Label>("statusLabel").Text);
 		}
 
-		[Fact]
-		public void AFileThatIsNotRarShowsAnErrorAndWritesNothing()
+		[Theory]
+		[InlineData(true)]
+		[InlineData(false)]
+		public void AFileThatIsNotRarOrNoFileShowsAnErrorAndWritesNothing(bool fileGiven)
 		{
 			var text = Path.GetTempFileName();
 			File.WriteAllText(text, "not an archive");
+			Find<CheckBox>("showCheckBox").Checked = true;
 
-			Extract(text, true);
+			Extract(fileGiven ? text : "", true);
 			File.Delete(text);
 
 			Assert.True(messageBoxShown);
-			Assert.Equal("Done", Find<Label>("statusLabel").Text);
+			Assert.Equal("", Find<Label>("statusLabel").Text);
 			Assert.False(Directory.Exists(folder));
 		}
 	}
